@@ -49,7 +49,7 @@ namespace SybeVan.ImageManager.Server.ActivationServer {
         private static void Answer(HttpListenerContext context) {
             using (HttpListenerResponse response = context.Response) {
                 if ((context.Request.HttpMethod != "POST")) {
-                    response.StatusCode = 405;
+                    response.StatusCode = ((int)(HttpStatusCode.MethodNotAllowed));
                     return;
                 }
                 string operation = context.Request.Headers["SOAPAction"].Trim('"').Split('/').Last();
